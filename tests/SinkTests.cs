@@ -19,7 +19,7 @@ namespace VaxTeleServerCOMLib.Tests
             return method.GetParameters().Select((parameter, i) =>
                 parameter.ParameterType == typeof(string) ? parameter.Name + "-" + i :
                 parameter.ParameterType == typeof(long) ? (1L << 40) + i :
-                parameter.ParameterType == typeof(bool) ? (object)true :
+                parameter.ParameterType == typeof(bool) ? true :
                 (object)(100 + i)).ToArray();
         }
         
